@@ -1,0 +1,43 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public class pause_final : MonoBehaviour {
+	public GameObject radar;
+	public GameObject resumed;
+
+
+	
+	void OnEnable () 
+	{
+		// Freezes physics and scaled time whenever this panel is shown; only resume and restart
+		// set it back.
+		Time.timeScale = 0;
+	}
+
+
+
+	public void go_to_memu()
+	{
+		Handheld.SetActivityIndicatorStyle(AndroidActivityIndicatorStyle.Large);
+		// Time.timeScale is not reset here, so the loaded scene starts at whatever scale was set.
+		Application.LoadLevel("Menu");
+
+	}
+
+
+	public void resume_game()
+	
+	{
+		resumed.SetActive(false); 
+		Time.timeScale = 1;
+	}
+
+	public void restart_game()
+	{
+		Handheld.SetActivityIndicatorStyle(AndroidActivityIndicatorStyle.Large);
+		Time.timeScale = 1;
+		Application.LoadLevel("GamePlay");
+	}
+
+}
