@@ -10,7 +10,7 @@ public class pause_final : MonoBehaviour {
 	
 	void OnEnable () 
 	{
-		// Freezes physics and scaled time whenever this panel is shown; only resume and restart
+		// Freezes physics and scaled time whenever this panel is shown; resume, restart and menu
 		// set it back.
 		Time.timeScale = 0;
 	}
@@ -20,7 +20,7 @@ public class pause_final : MonoBehaviour {
 	public void go_to_memu()
 	{
 		Handheld.SetActivityIndicatorStyle(AndroidActivityIndicatorStyle.Large);
-		// Time.timeScale is not reset here, so the loaded scene starts at whatever scale was set.
+		Time.timeScale = 1;
 		Application.LoadLevel("Menu");
 
 	}
